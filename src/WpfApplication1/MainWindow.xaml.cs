@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Infragistics.Windows.DockManager;
 using System.Reflection;
+using System.IO;
 
 namespace WpfApplication1 {
   /// <summary>
@@ -19,10 +20,9 @@ namespace WpfApplication1 {
     }
 
     private void button1_Click(object sender, RoutedEventArgs e) {
-      // The relative path resolves against the process's current directory, not necessarily the
-      // executable's folder. Loading the same path again on later clicks reuses the assembly
-      // already loaded.
-      var assembly1 = Assembly.LoadFrom(@"WpfControlLibrary1.dll");
+      // The file name resolves against the executable's folder, not the process's current
+      // directory. Loading the same path again on later clicks reuses the assembly already loaded.
+      var assembly1 = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"WpfControlLibrary1.dll"));
       var type1 = assembly1.GetType("WpfControlLibrary1.UserControl1");
       object objOfTypeUserControl1 = Activator.CreateInstance(type1);
       Window window1 = new Window();
@@ -32,7 +32,7 @@ namespace WpfApplication1 {
     }
 
     private void button2_Click(object sender, RoutedEventArgs e) {
-      var assembly2 = Assembly.LoadFrom(@"WpfControlLibrary1.dll");
+      var assembly2 = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"WpfControlLibrary1.dll"));
       var type2 = assembly2.GetType("WpfControlLibrary1.UserControl1");
       object objOfTypeUserControl2 = Activator.CreateInstance(type2);
       SplitPane splitPane1 = new SplitPane();

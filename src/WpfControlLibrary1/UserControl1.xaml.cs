@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using C1.WPF.FlexGrid;
 
-namespace WpfApplication1 {
+namespace WpfControlLibrary1 {
   /// <summary>
   /// Interaction logic for UserControl1.xaml
   /// </summary>
